@@ -252,6 +252,122 @@ namespace com.mivenia.drariNix
 
         private bool EndeDatumVisible { get; set; }
 
+        public dlgDsgvo()
+        {
+            InitializeComponent();
+
+            global::com.mivenia.drariNix.Properties.Settings settings = global::com.mivenia.drariNix.Properties.Settings.Default;
+            PropertiesDiagnoseLevel = settings.Diagnoselevel;
+            PropertiesDeleteLogfilesAtStart = settings.DeleteLogfilesAtStart;
+            PropertiesBackupPath = settings.BackupPath;
+            PropertiesLizenzUserVorname = settings.LizenzUserVorname;
+            PropertiesLizenzUserName = settings.LizenzUserName;
+            PropertiesLizenzUserKundenummer = settings.LizenzUserKundenummer;
+            PropertiesLizenzUserLizenz = settings.LizenzUserLizenz;
+            PropertiesLizenzEdition = settings.LizenzEdition;
+
+            toolStripDiagnoselevel.Text = PropertiesDiagnoseLevel;
+            toolStripDeleteLogfiles.Text = PropertiesDeleteLogfilesAtStart.ToString();
+            toolStripBackuppath.Text = PropertiesBackupPath;
+            toolStripLizenzUsername.Text = PropertiesLizenzUserVorname + " " + PropertiesLizenzUserName;
+            toolStripLizenzKundenummer.Text = PropertiesLizenzUserKundenummer;
+            toolStripLizenzSchluessel.Text = PropertiesLizenzUserLizenz;
+            toolStripLizenzEdition.Text = PropertiesLizenzEdition;
+        }
+
+        /// <summary>
+        /// Start from the picture database: takes its database file and the ticket of its log-in.
+        /// </summary>
+        public void ia(string dbFile, string ticket)
+        {
+            IsAuthenticated = !string.IsNullOrEmpty(ticket);
+            toolStripDBPath.Text = dbFile;
+        }
+
+        private void InitializeComponent()
+        {
+            this.statusStrip1 = new global::System.Windows.Forms.StatusStrip();
+            this.toolStripDiagnoselevel = new global::System.Windows.Forms.ToolStripStatusLabel();
+            this.toolStripDeleteLogfiles = new global::System.Windows.Forms.ToolStripStatusLabel();
+            this.toolStripBackuppath = new global::System.Windows.Forms.ToolStripStatusLabel();
+            this.toolStripLizenzUsername = new global::System.Windows.Forms.ToolStripStatusLabel();
+            this.toolStripLizenzKundenummer = new global::System.Windows.Forms.ToolStripStatusLabel();
+            this.toolStripLizenzSchluessel = new global::System.Windows.Forms.ToolStripStatusLabel();
+            this.toolStripLizenzEdition = new global::System.Windows.Forms.ToolStripStatusLabel();
+            this.toolStripDBPath = new global::System.Windows.Forms.ToolStripStatusLabel();
+            this.statusStrip1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // statusStrip1
+            // 
+            this.statusStrip1.Items.AddRange(new global::System.Windows.Forms.ToolStripItem[] {
+            this.toolStripDiagnoselevel,
+            this.toolStripDeleteLogfiles,
+            this.toolStripBackuppath,
+            this.toolStripLizenzUsername,
+            this.toolStripLizenzKundenummer,
+            this.toolStripLizenzSchluessel,
+            this.toolStripLizenzEdition,
+            this.toolStripDBPath});
+            this.statusStrip1.Location = new global::System.Drawing.Point(0, 539);
+            this.statusStrip1.Name = "statusStrip1";
+            this.statusStrip1.Size = new global::System.Drawing.Size(884, 22);
+            this.statusStrip1.TabIndex = 0;
+            // 
+            // toolStripDiagnoselevel
+            // 
+            this.toolStripDiagnoselevel.BorderSides = global::System.Windows.Forms.ToolStripStatusLabelBorderSides.Right;
+            this.toolStripDiagnoselevel.Name = "toolStripDiagnoselevel";
+            // 
+            // toolStripDeleteLogfiles
+            // 
+            this.toolStripDeleteLogfiles.BorderSides = global::System.Windows.Forms.ToolStripStatusLabelBorderSides.Right;
+            this.toolStripDeleteLogfiles.Name = "toolStripDeleteLogfiles";
+            // 
+            // toolStripBackuppath
+            // 
+            this.toolStripBackuppath.BorderSides = global::System.Windows.Forms.ToolStripStatusLabelBorderSides.Right;
+            this.toolStripBackuppath.Name = "toolStripBackuppath";
+            // 
+            // toolStripLizenzUsername
+            // 
+            this.toolStripLizenzUsername.BorderSides = global::System.Windows.Forms.ToolStripStatusLabelBorderSides.Right;
+            this.toolStripLizenzUsername.Name = "toolStripLizenzUsername";
+            // 
+            // toolStripLizenzKundenummer
+            // 
+            this.toolStripLizenzKundenummer.BorderSides = global::System.Windows.Forms.ToolStripStatusLabelBorderSides.Right;
+            this.toolStripLizenzKundenummer.Name = "toolStripLizenzKundenummer";
+            // 
+            // toolStripLizenzSchluessel
+            // 
+            this.toolStripLizenzSchluessel.BorderSides = global::System.Windows.Forms.ToolStripStatusLabelBorderSides.Right;
+            this.toolStripLizenzSchluessel.Name = "toolStripLizenzSchluessel";
+            // 
+            // toolStripLizenzEdition
+            // 
+            this.toolStripLizenzEdition.BorderSides = global::System.Windows.Forms.ToolStripStatusLabelBorderSides.Right;
+            this.toolStripLizenzEdition.Name = "toolStripLizenzEdition";
+            // 
+            // toolStripDBPath
+            // 
+            this.toolStripDBPath.BorderSides = global::System.Windows.Forms.ToolStripStatusLabelBorderSides.Right;
+            this.toolStripDBPath.Name = "toolStripDBPath";
+            // 
+            // dlgDsgvo
+            // 
+            this.AutoScaleDimensions = new global::System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = global::System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new global::System.Drawing.Size(884, 561);
+            this.Controls.Add(this.statusStrip1);
+            this.Name = "dlgDsgvo";
+            this.Text = "drariNix - Einverständniserklärungen (DSGVO)";
+            this.statusStrip1.ResumeLayout(false);
+            this.statusStrip1.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
         /// <summary>
         /// Parameterless signature for a UI update, which lets the call go through Control.Invoke
         /// from a worker thread.

@@ -84,7 +84,21 @@ namespace com.mivenia.drariNix.debugservice
     {
         private object[] results;
 
-        public string[] Result { get; }
+        internal GetLogCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        /// <remarks/>
+        public string[] Result
+        {
+            get
+            {
+                this.RaiseExceptionIfNecessary();
+                return ((string[])(this.results[0]));
+            }
+        }
     }
 
     /// <remarks/>
@@ -95,7 +109,21 @@ namespace com.mivenia.drariNix.debugservice
     {
         private object[] results;
 
-        public string[] Result { get; }
+        internal GetFtpDirectoryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        /// <remarks/>
+        public string[] Result
+        {
+            get
+            {
+                this.RaiseExceptionIfNecessary();
+                return ((string[])(this.results[0]));
+            }
+        }
     }
 
     /// <remarks/>
@@ -106,7 +134,21 @@ namespace com.mivenia.drariNix.debugservice
     {
         private object[] results;
 
-        public bool Result { get; }
+        internal ClearLogCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        /// <remarks/>
+        public bool Result
+        {
+            get
+            {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
     }
 
     /// <remarks/>
@@ -117,7 +159,21 @@ namespace com.mivenia.drariNix.debugservice
     {
         private object[] results;
 
-        public string Result { get; }
+        internal ReloadVersionFileCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        /// <remarks/>
+        public string Result
+        {
+            get
+            {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
     }
 
     /// <remarks/>
@@ -128,7 +184,21 @@ namespace com.mivenia.drariNix.debugservice
     {
         private object[] results;
 
-        public bool Result { get; }
+        internal DeleteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        /// <remarks/>
+        public bool Result
+        {
+            get
+            {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
     }
 
     /// <remarks/>
@@ -139,7 +209,21 @@ namespace com.mivenia.drariNix.debugservice
     {
         private object[] results;
 
-        public byte[] Result { get; }
+        internal DownloadCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        /// <remarks/>
+        public byte[] Result
+        {
+            get
+            {
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
+            }
+        }
     }
 
     /// <remarks/>
@@ -150,7 +234,21 @@ namespace com.mivenia.drariNix.debugservice
     {
         private object[] results;
 
-        public string[] Result { get; }
+        internal GetStructureDefinitionsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        /// <remarks/>
+        public string[] Result
+        {
+            get
+            {
+                this.RaiseExceptionIfNecessary();
+                return ((string[])(this.results[0]));
+            }
+        }
     }
 
     /// <remarks/>
@@ -161,7 +259,21 @@ namespace com.mivenia.drariNix.debugservice
     {
         private object[] results;
 
-        public bool Result { get; }
+        internal UploadCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        /// <remarks/>
+        public bool Result
+        {
+            get
+            {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
     }
 
     /// <remarks/>
@@ -172,6 +284,20 @@ namespace com.mivenia.drariNix.debugservice
     {
         private object[] results;
 
-        public DebugInfo[] Result { get; }
+        internal GetVersionsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        /// <remarks/>
+        public DebugInfo[] Result
+        {
+            get
+            {
+                this.RaiseExceptionIfNecessary();
+                return ((DebugInfo[])(this.results[0]));
+            }
+        }
     }
 }
