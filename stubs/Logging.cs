@@ -2,6 +2,7 @@
 // package registry serves. It holds only what drariNix calls and writes its lines to standard error.
 using System;
 using System.Diagnostics;
+using System.Runtime.CompilerServices;
 
 namespace com.mivenia.framework.common.logging
 {
@@ -15,6 +16,7 @@ namespace com.mivenia.framework.common.logging
     {
         readonly string name;
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public LogWrapper() : this(new StackFrame(1).GetMethod().DeclaringType.FullName) { }
 
         public LogWrapper(string name)
@@ -45,6 +47,7 @@ namespace com.mivenia.framework.common.logging
             return new LogWrapper(type.FullName);
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public static Tracer GetTracer(ILog log)
         {
             return new Tracer(log, new StackFrame(1).GetMethod().Name);
