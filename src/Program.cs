@@ -48,6 +48,8 @@ namespace com.mivenia.drariNix
                             dlgMain.ia(theDbFile, theTicket);
                             dlgMain.CurrentImageID = curId;
                             break;
+                        default:
+                            throw new Exception(i18n.Instance.Translation.ArgsNotAccpeted);
                     }
 
                     Application.Run(dlgMain);

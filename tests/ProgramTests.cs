@@ -14,7 +14,8 @@ namespace com.mivenia.drariNix.Tests
     {
         /// <summary>
         /// Starts the program through its entry point. Each window it opens is collected and, once
-        /// the program waits for input, handed to whileMainOpen (the main form only) and closed.
+        /// the program waits for input, handed to whileMainOpen (the main form only) and closed;
+        /// a message loop without any window is ended.
         /// </summary>
         static List<Form> Run(Action<dlgDsgvo> whileMainOpen, params string[] args)
         {
@@ -22,6 +23,8 @@ namespace com.mivenia.drariNix.Tests
             EventHandler idle = (s, e) =>
             {
                 Form form = Application.OpenForms.Cast<Form>().LastOrDefault();
+                if (form == null)
+                    Application.ExitThread();
                 if (form == null || seen.Contains(form))
                     return;
                 seen.Add(form);
@@ -58,10 +61,12 @@ namespace com.mivenia.drariNix.Tests
             Assert.Equal(authenticated, main.IsAuthenticated);
         }
 
-        [Fact]
-        public void Start_with_an_image_id_that_is_no_number_shows_a_message_and_no_main_form()
+        [Theory]
+        [InlineData("pictures.db", "TICKET", "abc")]
+        [InlineData("pictures.db")]
+        public void Start_with_arguments_not_accepted_shows_a_message_and_no_main_form(params string[] args)
         {
-            Form box = Assert.Single(Run(null, "pictures.db", "TICKET", "abc"));
+            Form box = Assert.Single(Run(null, args));
             Assert.IsNotType<dlgDsgvo>(box);
             Assert.Equal(i18n.Instance.Translation.Information, box.Text);
         }
