@@ -7,7 +7,7 @@ namespace com.mivenia.drariNix
 {
     static partial class Program
     {
-        static void print(object sender, ThreadExceptionEventArgs e)
+        static void application_ThreadException(object sender, ThreadExceptionEventArgs e)
         {
             showException(e.Exception);
         }

@@ -20,7 +20,7 @@ namespace com.mivenia.drariNix
             #region Logging
             using (LogManager.Tracer tracer = LogManager.GetTracer(log))
             {
-                Application.ThreadException += new System.Threading.ThreadExceptionEventHandler(print);
+                Application.ThreadException += new System.Threading.ThreadExceptionEventHandler(application_ThreadException);
                 AppDomain.CurrentDomain.UnhandledException += new UnhandledExceptionEventHandler(currentDomain_UnhandledException);
                 Application.EnableVisualStyles();
                 Application.SetCompatibleTextRenderingDefault(false);
@@ -31,10 +31,9 @@ namespace com.mivenia.drariNix
                     switch (args.Length)
                     {
                         case 0:
-                            dlgDsgvo mainDlg = new dlgDsgvo();
-                            mainDlg.IsAuthenticated = true;
+                            dlgMain = new dlgDsgvo();
+                            dlgMain.IsAuthenticated = true;
 
-                            dlgMain = mainDlg;
                             break;
                         case 3:
                             string theDbFile = args[0];
@@ -45,7 +44,7 @@ namespace com.mivenia.drariNix
                                 throw new Exception(i18n.Instance.Translation.ArgsNotAccpeted);
 
                             dlgMain = new dlgDsgvo();
-                            dlgMain.ia(theDbFile, theTicket);
+                            dlgMain.InitFromPictureDatabase(theDbFile, theTicket);
                             dlgMain.CurrentImageID = curId;
                             break;
                         default:

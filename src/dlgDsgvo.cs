@@ -278,7 +278,7 @@ namespace com.mivenia.drariNix
         /// <summary>
         /// Start from the picture database: takes its database file and the ticket of its log-in.
         /// </summary>
-        public void ia(string dbFile, string ticket)
+        public void InitFromPictureDatabase(string dbFile, string ticket)
         {
             IsAuthenticated = !string.IsNullOrEmpty(ticket);
             toolStripDBPath.Text = dbFile;
