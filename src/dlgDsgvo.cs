@@ -23,7 +23,7 @@ namespace com.mivenia.drariNix
         /// Sentinel date that stands for "no expiry date set". It is kept one day before
         /// DateTime.MaxValue's date so that adding a day to it does not overflow.
         /// </summary>
-        private const string DATUM_HEUTE = "31.12.9998";
+        private const string DATUM_OHNE_ABLAUF = "31.12.9998";
         /// <summary>
         /// Static, so one logger serves every instance of the form.
         /// </summary>
@@ -224,8 +224,8 @@ namespace com.mivenia.drariNix
         private bool EinverstaendnisErklaerungGewaehlt { get; }
 
         /// <summary>
-        /// True when the user has entered a real expiry date. The sentinel date means "no expiry",
-        /// so this literal must stay identical to DATUM_HEUTE.
+        /// True when the user has entered a real expiry date. The sentinel date DATUM_OHNE_ABLAUF
+        /// means "no expiry".
         /// </summary>
         private bool AblaufdatumAngegeben
         {
@@ -233,7 +233,7 @@ namespace com.mivenia.drariNix
                 // Comparing the picker text to the sentinel only works while the picker shows
                 // dates as dd.MM.yyyy. A different custom format or culture would make the texts
                 // differ, and every date would then count as an expiry date.
-                return cb_ablaufdat.Text != "31.12.9998";
+                return cb_ablaufdat.Text != DATUM_OHNE_ABLAUF;
             }
         }
 
