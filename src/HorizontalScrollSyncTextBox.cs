@@ -5,9 +5,9 @@ namespace com.mivenia.drariNix
 {
 	public class HorizontalScrollSyncTextBox : RichTextBox
 	{
-		private const int EM_SHOWSCROLLBAR = 276;
+		private const int WM_HSCROLL = 276;
 		private static bool fgInProgress = false;
-		private Control obuddy;
+		private Control buddy;
 
 		[DllImport("user32.dll", CharSet = CharSet.Auto)]
 		static extern IntPtr SendMessage(IntPtr hWnd, int msg, IntPtr wp, IntPtr lp);
@@ -24,12 +24,12 @@ namespace com.mivenia.drariNix
 			set
 			{
 				if (Buddy != null) throw new InvalidOperationException();
-				obuddy = value;
+				buddy = value;
 
 			}
 			get
 			{
-				return obuddy;
+				return buddy;
 			}
 		}
 
