@@ -29,7 +29,7 @@ namespace com.mivenia.drariNix
         /// SOAP client for the debug service. Its Url property decides which server receives the
         /// data.
         /// </summary>
-        private readonly com.mivenia.drariNix.debugservice.MiveniaDebugService MiveniaMiveniaDebugService;
+        private readonly com.mivenia.drariNix.debugservice.MiveniaDebugService MiveniaDebugService;
         /// <summary>
         /// Used to check for a network connection before the service is contacted.
         /// </summary>
